@@ -88,6 +88,7 @@ namespace WindowsFormsApplication1
             this.txtbox.Size = new System.Drawing.Size(209, 30);
             this.txtbox.TabIndex = 0;
             this.txtbox.TextChanged += new System.EventHandler(this.txtbox_TextChanged);
+            this.txtbox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtbox_KeyPress);
             // 
             // cmd0
             // 

@@ -9,8 +9,8 @@ namespace WindowsFormsApplication1
         /// </summary>
         bool isOperation;
         /// <summary>
-        /// The operator picked by +, -, * or /; cmdequal treats any other value, including the
-        /// empty string left by C, as division.
+        /// The operator picked by +, -, * or /; with any other value, including the empty string
+        /// left by C, cmdequal leaves the display as it is.
         /// </summary>
         string sign;
         double val1, val2;
@@ -102,7 +102,7 @@ namespace WindowsFormsApplication1
                     r = val1 * val2;
                     txtbox.Text = r.ToString();
                 }
-                else
+                else if (sign == "/")
                 {
                     double r;
                     // A zero divisor throws nothing with doubles; 5 / 0 shows as infinity.
@@ -421,7 +421,7 @@ namespace WindowsFormsApplication1
         {
            try
             {
-                int n; int x = 1;
+                int n; double x = 1;
                 // Text with a fraction, such as "3.5", throws here and the display is kept.
                 n = Convert.ToInt32(txtbox.Text);
                 if (n == 0) {
@@ -429,8 +429,7 @@ namespace WindowsFormsApplication1
                 }
                 else
                     for (int i = 1;i<=n;i++) {
-                        // The int product wraps silently past 12!, so 13 shows 1932053504. A
-                        // negative n skips the loop and leaves the text untouched.
+                        // A negative n skips the loop and leaves the text untouched.
                         x = x * i;txtbox.Text = x.ToString();
                     }
                 }
