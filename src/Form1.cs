@@ -20,7 +20,8 @@ namespace WindowsFormsApplication1
         /// </summary>
         decimal memory=0;
         /// <summary>
-        /// Counts decimal points typed from the keyboard so that only one is let through.
+        /// Counts the decimal point in the display, set again whenever its text changes, so that
+        /// only one point typed from the keyboard is let through.
         /// </summary>
         int trackkeypoint = 0;
         public Form1()
@@ -226,7 +227,7 @@ namespace WindowsFormsApplication1
 
         private void txtbox_TextChanged(object sender, EventArgs e)
         {
-           
+            trackkeypoint = txtbox.Text.Contains(".") ? 1 : 0;
         }
         
         private void txtbox_KeyPress(object sender, KeyPressEventArgs e)
@@ -477,9 +478,9 @@ namespace WindowsFormsApplication1
         {
             try
             {
-                // decimal.Parse rejects exponent forms such as "1E+20", as well as NaN and
-                // infinity, so memory keeps its value then.
-                memory = decimal.Parse(txtbox.Text);
+                // Exponent forms such as "1E-05" are taken; NaN, infinity and numbers beyond a
+                // decimal's range are rejected, so memory keeps its value then.
+                memory = decimal.Parse(txtbox.Text, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent);
                 // Only a store clears the display; M+ and M- leave it.
                 txtbox.Clear();
             }
@@ -490,7 +491,7 @@ namespace WindowsFormsApplication1
         {
             try
             {
-                memory = memory + decimal.Parse(txtbox.Text);
+                memory = memory + decimal.Parse(txtbox.Text, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent);
             }
             catch { }
         }
@@ -499,7 +500,7 @@ namespace WindowsFormsApplication1
         {
             try
             {
-                memory = memory - decimal.Parse(txtbox.Text);
+                memory = memory - decimal.Parse(txtbox.Text, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent);
             }
             catch { }
         }

@@ -175,6 +175,8 @@ namespace WindowsFormsApplication1.Tests
             Assert.False(refused('5'));
             Assert.False(refused('.'));
             Assert.True(refused('.'));
+            Press("cmdclear");
+            Assert.False(refused('.'));
         }
 
         [Fact]
