@@ -52,10 +52,10 @@ namespace WindowsFormsApplication1
             this.cmdsin = new System.Windows.Forms.Button();
             this.cmdtan = new System.Windows.Forms.Button();
             this.cmdds = new System.Windows.Forms.Button();
-            this.cmdn = new System.Windows.Forms.Button();
-            this.cmdto = new System.Windows.Forms.Button();
+            this.cmdlog = new System.Windows.Forms.Button();
+            this.cmdcube = new System.Windows.Forms.Button();
             this.cmd10 = new System.Windows.Forms.Button();
-            this.cmdcbrt = new System.Windows.Forms.Button();
+            this.cmdexp = new System.Windows.Forms.Button();
             this.cmdround = new System.Windows.Forms.Button();
             this.cmdtrunk = new System.Windows.Forms.Button();
             this.cmdinv1 = new System.Windows.Forms.Button();
@@ -343,28 +343,28 @@ namespace WindowsFormsApplication1
             this.cmdds.UseVisualStyleBackColor = false;
             this.cmdds.Click += new System.EventHandler(this.cmdds_Click);
             // 
-            // cmdn
+            // cmdlog
             // 
-            this.cmdn.BackColor = System.Drawing.SystemColors.ActiveBorder;
-            this.cmdn.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
-            this.cmdn.Location = new System.Drawing.Point(142, 251);
-            this.cmdn.Name = "cmdn";
-            this.cmdn.Size = new System.Drawing.Size(37, 23);
-            this.cmdn.TabIndex = 23;
-            this.cmdn.Text = "log";
-            this.cmdn.UseVisualStyleBackColor = false;
-            this.cmdn.Click += new System.EventHandler(this.cmdn_Click);
+            this.cmdlog.BackColor = System.Drawing.SystemColors.ActiveBorder;
+            this.cmdlog.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
+            this.cmdlog.Location = new System.Drawing.Point(142, 251);
+            this.cmdlog.Name = "cmdlog";
+            this.cmdlog.Size = new System.Drawing.Size(37, 23);
+            this.cmdlog.TabIndex = 23;
+            this.cmdlog.Text = "log";
+            this.cmdlog.UseVisualStyleBackColor = false;
+            this.cmdlog.Click += new System.EventHandler(this.cmdlog_Click);
             // 
-            // cmdto
+            // cmdcube
             // 
-            this.cmdto.BackColor = System.Drawing.Color.OldLace;
-            this.cmdto.Location = new System.Drawing.Point(98, 222);
-            this.cmdto.Name = "cmdto";
-            this.cmdto.Size = new System.Drawing.Size(37, 23);
-            this.cmdto.TabIndex = 24;
-            this.cmdto.Text = "x3";
-            this.cmdto.UseVisualStyleBackColor = false;
-            this.cmdto.Click += new System.EventHandler(this.cmdto_Click);
+            this.cmdcube.BackColor = System.Drawing.Color.OldLace;
+            this.cmdcube.Location = new System.Drawing.Point(98, 222);
+            this.cmdcube.Name = "cmdcube";
+            this.cmdcube.Size = new System.Drawing.Size(37, 23);
+            this.cmdcube.TabIndex = 24;
+            this.cmdcube.Text = "x3";
+            this.cmdcube.UseVisualStyleBackColor = false;
+            this.cmdcube.Click += new System.EventHandler(this.cmdcube_Click);
             // 
             // cmd10
             // 
@@ -377,16 +377,16 @@ namespace WindowsFormsApplication1
             this.cmd10.UseVisualStyleBackColor = false;
             this.cmd10.Click += new System.EventHandler(this.cmd10_Click);
             // 
-            // cmdcbrt
+            // cmdexp
             // 
-            this.cmdcbrt.BackColor = System.Drawing.Color.OldLace;
-            this.cmdcbrt.Location = new System.Drawing.Point(98, 280);
-            this.cmdcbrt.Name = "cmdcbrt";
-            this.cmdcbrt.Size = new System.Drawing.Size(37, 23);
-            this.cmdcbrt.TabIndex = 26;
-            this.cmdcbrt.Text = "eX";
-            this.cmdcbrt.UseVisualStyleBackColor = false;
-            this.cmdcbrt.Click += new System.EventHandler(this.cmdcbrt_Click);
+            this.cmdexp.BackColor = System.Drawing.Color.OldLace;
+            this.cmdexp.Location = new System.Drawing.Point(98, 280);
+            this.cmdexp.Name = "cmdexp";
+            this.cmdexp.Size = new System.Drawing.Size(37, 23);
+            this.cmdexp.TabIndex = 26;
+            this.cmdexp.Text = "eX";
+            this.cmdexp.UseVisualStyleBackColor = false;
+            this.cmdexp.Click += new System.EventHandler(this.cmdexp_Click);
             // 
             // cmdround
             // 
@@ -618,10 +618,10 @@ namespace WindowsFormsApplication1
             this.Controls.Add(this.cmdinv1);
             this.Controls.Add(this.cmdtrunk);
             this.Controls.Add(this.cmdround);
-            this.Controls.Add(this.cmdcbrt);
+            this.Controls.Add(this.cmdexp);
             this.Controls.Add(this.cmd10);
-            this.Controls.Add(this.cmdto);
-            this.Controls.Add(this.cmdn);
+            this.Controls.Add(this.cmdcube);
+            this.Controls.Add(this.cmdlog);
             this.Controls.Add(this.cmdds);
             this.Controls.Add(this.cmdtan);
             this.Controls.Add(this.cmdsin);
@@ -685,10 +685,10 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.Button cmdsin;
         private System.Windows.Forms.Button cmdtan;
         private System.Windows.Forms.Button cmdds;
-        private System.Windows.Forms.Button cmdn;
-        private System.Windows.Forms.Button cmdto;
+        private System.Windows.Forms.Button cmdlog;
+        private System.Windows.Forms.Button cmdcube;
         private System.Windows.Forms.Button cmd10;
-        private System.Windows.Forms.Button cmdcbrt;
+        private System.Windows.Forms.Button cmdexp;
         private System.Windows.Forms.Button cmdround;
         private System.Windows.Forms.Button cmdtrunk;
         private System.Windows.Forms.Button cmdinv1;

@@ -255,7 +255,7 @@ namespace WindowsFormsApplication1
             txtbox.Text = txtbox.Text + cmdds.Text;
         }
 
-        private void cmdn_Click(object sender, EventArgs e)
+        private void cmdlog_Click(object sender, EventArgs e)
         {
            try
            {
@@ -268,7 +268,7 @@ namespace WindowsFormsApplication1
             catch{}
         }
 
-        private void cmdto_Click(object sender, EventArgs e)
+        private void cmdcube_Click(object sender, EventArgs e)
         {
             try
             {
@@ -290,7 +290,7 @@ namespace WindowsFormsApplication1
             catch{}
         }
 
-        private void cmdcbrt_Click(object sender, EventArgs e)
+        private void cmdexp_Click(object sender, EventArgs e)
         {
             try
             {
